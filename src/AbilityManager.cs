@@ -138,8 +138,10 @@ public class AbilityManager : MonoBehaviour
         }
         foreach (Weapon w in weapons)
         {
-            Start();
-            w.obj.GetComponent<Attacks>().damageBuff = dmg;
+            if (w.use)
+            {
+                w.obj.GetComponent<Attacks>().damageBuff = dmg;
+            }
         }
     }
 }

@@ -8,9 +8,11 @@ public abstract class Attacks : MonoBehaviour
     public int Damage;
     public float Delay;
     public float damageBuff = 1f;
+    /// <summary>
+    /// Keeps the damageBuff that the prefab carried when AbilityManager spawned it.
+    /// </summary>
     protected void Start()
     {
-        damageBuff = 1f;
     }
 
     protected void destroy()

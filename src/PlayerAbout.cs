@@ -121,7 +121,9 @@ public class PlayerAbout : MonoBehaviour
 
     void timemanager()
     {
-        // The zero-padding is decided before timer is updated, so it lags by one step.
+        // Example: a time of 75 s gives timer[0] = 1.25 and timer[1] = 15, shown as 01:15.
+        timer[1] = time % resettime;
+        timer[0] = time / resettime;
         if (timer[0] < 10)
         {
             time0[0] = "0";
@@ -138,9 +140,6 @@ public class PlayerAbout : MonoBehaviour
         {
             time0[1] = null;
         }
-        // Example: a time of 75 s gives timer[0] = 1.25 and timer[1] = 15, shown as 01:15.
-        timer[1] = time % resettime;
-        timer[0] = time / resettime;
         timetext.text = time0[0] + Mathf.FloorToInt(timer[0]) + ":" + time0[1] + Mathf.FloorToInt(timer[1]);
     }
 }
