@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
@@ -178,6 +179,19 @@ public class GameScene
         }
         FindSet.transform.position = Map.transform.position;
         FindSet.SetActive(true);
+    }
+
+    public static GameObject[] Children(GameObject parent)
+    {
+        return Enumerable.Range(0, parent.transform.childCount).Select(i => parent.transform.GetChild(i).gameObject).ToArray();
+    }
+
+    /// <summary>
+    /// A level-up card's title (child 2) or description (child 3).
+    /// </summary>
+    public string CardText(int card, int child)
+    {
+        return Cards[card].transform.GetChild(child).GetComponent<TextMeshProUGUI>().text;
     }
 
     static GameObject Make(string name, Transform parent, float x, float y, string tag = "Untagged")

@@ -62,7 +62,7 @@ public static class Program
             }
 
             // The one-shot attacks end by their animation's event, 0.3 s after they appear.
-            foreach (GameObject shown in Children(scene.AttackManager))
+            foreach (GameObject shown in GameScene.Children(scene.AttackManager))
             {
                 if (!spawned.ContainsKey(shown))
                 {
@@ -81,12 +81,13 @@ public static class Program
             if (scene.LevelUpPanel.activeSelf)
             {
                 Console.WriteLine("[host] level up! The game pauses (timeScale " + Time.timeScale + ") on three cards:");
-                foreach (GameObject card in scene.Cards)
+                for (int card = 0; card < 3; card++)
                 {
-                    Console.WriteLine("  " + card.name + ": " + Text(card, 2) + " | " + Text(card, 3).Replace("\n", " "));
+                    Console.WriteLine("  " + scene.Cards[card].name + ": " + scene.CardText(card, 2) + " | " + scene.CardText(card, 3).Replace("\n", " "));
                 }
-                GameObject chosen = scene.Cards[levelUps++ % 2];
-                Console.WriteLine("[host] clicks " + chosen.name + " (" + Text(chosen, 2) + ")");
+                int choice = levelUps++ % 2;
+                GameObject chosen = scene.Cards[choice];
+                Console.WriteLine("[host] clicks " + chosen.name + " (" + scene.CardText(choice, 2) + ")");
                 try
                 {
                     chosen.GetComponent<ChooeseButton>().click();
@@ -105,13 +106,13 @@ public static class Program
                 Console.WriteLine("[hud] " + about.timetext.text + "  HP " + about.hptext.text + "  XP " + about.xptext.text
                     + "  LV " + about.lvtext.text + "  | player at " + scene.Player.transform.position
                     + ", camera at " + scene.MainCamera.transform.position + ", enemies " + scene.EnemyManager.transform.childCount
-                    + ", damage numbers " + Children(scene.AttackManager).Count(c => c.GetComponent<DamageDestroy>() != null) + ", tiles " + scene.Ground.transform.childCount
+                    + ", damage numbers " + GameScene.Children(scene.AttackManager).Count(c => c.GetComponent<DamageDestroy>() != null) + ", tiles " + scene.Ground.transform.childCount
                     + " | weapons: " + string.Join(", ", abilities.weapons.Where(w => w.use).Select(w => w.Name))
                     + " | skills: " + string.Join(", ", abilities.skills.Where(s => s.use).Select(s => s.Name)));
             }
         }
 
-        foreach (Attacks attack in Children(scene.Player).Select(c => c.GetComponent<Attacks>()).Where(a => a != null))
+        foreach (Attacks attack in GameScene.Children(scene.Player).Select(c => c.GetComponent<Attacks>()).Where(a => a != null))
         {
             Console.WriteLine("[host] " + attack.gameObject.name + "'s animation event: Destroy()");
             attack.gameObject.SendMessage("Destroy");
@@ -120,15 +121,5 @@ public static class Program
         scene.Menu.GetComponent<menu>().quit();
         Console.WriteLine("[host] the quit button ended the game: " + Engine.quit);
         return 0;
-    }
-
-    static IEnumerable<GameObject> Children(GameObject parent)
-    {
-        return Enumerable.Range(0, parent.transform.childCount).Select(i => parent.transform.GetChild(i).gameObject).ToList();
-    }
-
-    static string Text(GameObject card, int child)
-    {
-        return card.transform.GetChild(child).GetComponent<TextMeshProUGUI>().text;
     }
 }

@@ -65,13 +65,13 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Runs frames of the given length for that many seconds of real time.
+        /// Runs frames of 0.02 s for that many seconds of real time.
         /// </summary>
-        public static void Run(float seconds, float frameSeconds = 0.02f)
+        public static void Run(float seconds)
         {
-            for (int i = 0; i < Math.Round(seconds / frameSeconds); i++)
+            for (int i = 0; i < Math.Round(seconds / 0.02f); i++)
             {
-                Frame(frameSeconds);
+                Frame();
             }
         }
 

@@ -37,8 +37,6 @@ namespace UnityEngine
             float distance = toTarget.magnitude;
             return distance <= maxDistanceDelta || distance == 0f ? target : current + toTarget / distance * maxDistanceDelta;
         }
-
-        public override string ToString() => "(" + x.ToString("0.00") + ", " + y.ToString("0.00") + ")";
     }
 
     public struct Vector3
@@ -160,7 +158,7 @@ namespace UnityEngine
         public static float Sin(float f) => (float)Math.Sin(f);
         public static float Cos(float f) => (float)Math.Cos(f);
         public static int FloorToInt(float f) => (int)Math.Floor(f);
-        public static int RoundToInt(float f) => (int)Math.Round(f, MidpointRounding.ToEven);
+        public static int RoundToInt(float f) => (int)Math.Round(f);
     }
 
     public static class Random

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using TMPro;
@@ -14,11 +13,6 @@ public class JobTests : SceneTest
     static void AssertNear(Vector3 expected, Vector3 actual, float tolerance = 1e-3f)
     {
         Assert.True((expected - actual).magnitude <= tolerance, "expected " + expected + ", was " + actual);
-    }
-
-    static string Text(GameObject card, int child)
-    {
-        return card.transform.GetChild(child).GetComponent<TextMeshProUGUI>().text;
     }
 
     GameObject[] Cacti()
@@ -252,17 +246,17 @@ public class JobTests : SceneTest
         Unarmed();
         About.xpdata(20);
         GameObject weaponCard = scene.Cards[0];
-        Weapon weapon = Abilities.Allweapon.Single(w => w.Name == Text(weaponCard, 2));
+        Weapon weapon = Abilities.Allweapon.Single(w => w.Name == scene.CardText(0, 2));
         Assert.False(weapon.use);
-        Assert.Equal(weapon.info(), Text(weaponCard, 3));
+        Assert.Equal(weapon.info(), scene.CardText(0, 3));
         Assert.Same(weapon.obj.GetComponent<SpriteRenderer>().sprite, weaponCard.transform.GetChild(1).GetComponent<Image>().sprite);
         weaponCard.GetComponent<ChooeseButton>().click();
         Assert.Same(weapon, Abilities.weapons[1]);
         Assert.True(weapon.use);
 
         GameObject skillCard = scene.Cards[1];
-        Skill skill = Abilities.AllSkill.Single(s => s.Name == Text(skillCard, 2));
-        Assert.Equal(skill.Info, Text(skillCard, 3));
+        Skill skill = Abilities.AllSkill.Single(s => s.Name == scene.CardText(1, 2));
+        Assert.Equal(skill.Info, scene.CardText(1, 3));
         Assert.Same(skill.sprite, skillCard.transform.GetChild(1).GetComponent<Image>().sprite);
         skillCard.GetComponent<ChooeseButton>().click();
         Assert.Same(skill, Abilities.skills[0]);

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -9,18 +8,13 @@ using Xunit;
 /// </summary>
 public class RuleTests : SceneTest
 {
-    string Title(int card)
-    {
-        return scene.Cards[card].transform.GetChild(2).GetComponent<TextMeshProUGUI>().text;
-    }
-
     [Fact]
     public void CardsFallThroughWhenACategoryHasNoRoom()
     {
         Unarmed();
         ChooeseButton upgradeCard = scene.Cards[2].GetComponent<ChooeseButton>();
         upgradeCard.LvUp();
-        Assert.Contains(Title(2), Abilities.Allweapon.Select(w => w.Name));
+        Assert.Contains(scene.CardText(2, 2), Abilities.Allweapon.Select(w => w.Name));
         Assert.Equal(1, upgradeCard.type);
 
         for (int i = 0; i < 4; i++)
@@ -29,7 +23,7 @@ public class RuleTests : SceneTest
         }
         ChooeseButton skillCard = scene.Cards[1].GetComponent<ChooeseButton>();
         skillCard.LvUp();
-        Assert.Contains(Title(1), Abilities.Allweapon.Where(w => !w.use).Select(w => w.Name));
+        Assert.Contains(scene.CardText(1, 2), Abilities.Allweapon.Where(w => !w.use).Select(w => w.Name));
         skillCard.click();
         Assert.Equal(2, Abilities.weapons.Count(w => w.use));
 
@@ -51,7 +45,7 @@ public class RuleTests : SceneTest
         }
         ChooeseButton weaponCard = scene.Cards[0].GetComponent<ChooeseButton>();
         weaponCard.LvUp();
-        Skill offered = Abilities.AllSkill.Single(s => s.Name == Title(0));
+        Skill offered = Abilities.AllSkill.Single(s => s.Name == scene.CardText(0, 2));
         weaponCard.click();
         Assert.Same(offered, Abilities.skills[0]);
         Assert.Equal(4, Abilities.weapons.Count(w => w.use));

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -53,7 +52,7 @@ public abstract class SceneTest : IDisposable
 
     protected static GameObject[] Children(GameObject parent)
     {
-        return Enumerable.Range(0, parent.transform.childCount).Select(i => parent.transform.GetChild(i).gameObject).ToArray();
+        return GameScene.Children(parent);
     }
 
     protected GameObject Spawn(GameObject prefab, float x, float y)
