@@ -33,7 +33,7 @@ public class GameScene
         GameObject canvas = Make("Canvas", null, 0f, 0f);
         GameObject red = Make("RedScenes", canvas.transform, 0f, 0f);
         s.LevelUpPanel = Make("LvUpMenu", canvas.transform, 0f, 0f);
-        LevelUp levelUp = s.LevelUpPanel.AddComponent<LevelUp>();
+        s.LevelUpPanel.AddComponent<LevelUp>();
 
         s.Player = Make("Player", null, 0f, 0f, "Player");
         Collide<Collider2D>(s.Player, 0.5f, false);

@@ -137,15 +137,13 @@ namespace UnityEngine
                     }
                     if (fieldType.IsArray)
                     {
-                        Array array = (Array)field.GetValue(target) ?? Array.CreateInstance(fieldType.GetElementType(), 0);
+                        Type elementType = fieldType.GetElementType();
+                        Array array = (Array)field.GetValue(target) ?? Array.CreateInstance(elementType, 0);
                         field.SetValue(target, array);
-                        for (int i = 0; i < array.Length; i++)
+                        for (int i = 0; i < array.Length && SerializableClass(elementType); i++)
                         {
-                            if (SerializableClass(fieldType.GetElementType()))
-                            {
-                                array.SetValue(array.GetValue(i) ?? Activator.CreateInstance(fieldType.GetElementType()), i);
-                                Fill(array.GetValue(i));
-                            }
+                            array.SetValue(array.GetValue(i) ?? Activator.CreateInstance(elementType), i);
+                            Fill(array.GetValue(i));
                         }
                     }
                     else if (SerializableClass(fieldType))
