@@ -88,15 +88,7 @@ public static class Program
                 int choice = levelUps++ % 2;
                 GameObject chosen = scene.Cards[choice];
                 Console.WriteLine("[host] clicks " + chosen.name + " (" + scene.CardText(choice, 2) + ")");
-                try
-                {
-                    chosen.GetComponent<ChooeseButton>().click();
-                }
-                catch (Exception e)
-                {
-                    // Unity logs what a button's handler throws, and the game goes on.
-                    Console.WriteLine("[host] the click threw " + e.GetType().Name + " (the card still showed an earlier offer)");
-                }
+                chosen.GetComponent<ChooeseButton>().click();
                 scene.LevelUpPanel.GetComponent<LevelUp>().close();
             }
 

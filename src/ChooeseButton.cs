@@ -38,6 +38,8 @@ public class ChooeseButton : MonoBehaviour
         if(restart >= 4)
         {
             Debug.Log("no anything can level up");
+            // Nothing is offered, so click() must not apply the card's earlier offer.
+            type = 3;
             return;
         }
         switch (SpawnType)

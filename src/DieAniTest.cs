@@ -24,19 +24,26 @@ public class DieAniTest : MonoBehaviour
 
         for (int i = 0; i < fragmentCount; i++)
         {
-            // Random.Range with ints excludes the upper bound, so a fragment can have a width or
-            // height of 0.
-            int randomXsiz = Random.Range(0, texWid);
-            int randomYsiz = Random.Range(0, texHig);
+            // Random.Range with ints excludes the upper bound, so a fragment is 1 to the full width
+            // and height.
+            int randomXsiz = Random.Range(1, texWid + 1);
+            int randomYsiz = Random.Range(1, texHig + 1);
 
-            GameObject f = Instantiate(new GameObject("Fragments"), transform.position, Quaternion.identity);
+            GameObject f = new GameObject("Fragments");
+            f.transform.position = transform.position;
             f.transform.SetParent(FP.transform);
             // Scales this object, not the fragment.
             transform.localScale = new Vector3(siz, siz, siz);
             SpriteRenderer fragmentRenderer = f.AddComponent<SpriteRenderer>();
 
             Texture2D fragmentTexture = new Texture2D(randomXsiz, randomYsiz);
-            fragmentTexture.SetPixels(0, 0, randomXsiz, randomYsiz, pixels);
+            // The rows of pixels are texWid wide, so each row of the fragment is copied on its own.
+            Color[] fragmentPixels = new Color[randomXsiz * randomYsiz];
+            for (int row = 0; row < randomYsiz; row++)
+            {
+                System.Array.Copy(pixels, row * texWid, fragmentPixels, row * randomXsiz, randomXsiz);
+            }
+            fragmentTexture.SetPixels(0, 0, randomXsiz, randomYsiz, fragmentPixels);
             fragmentTexture.Apply();
 
             Sprite fragmentSprite = Sprite.Create(fragmentTexture, new Rect(0, 0, randomXsiz, randomYsiz), Vector2.zero);

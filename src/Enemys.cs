@@ -50,12 +50,13 @@ public abstract class Enemys : MonoBehaviour
         D.transform.position = transform.position;
 
         HP -= damage;
-        if(HP<=0)
+        // Only the hit that takes HP to 0 drops XP, as the enemy stays until the frame ends.
+        if(HP<=0 && HP+damage>0)
         {
             GameObject obj = Instantiate(XP, transform);
             obj.transform.SetParent(GameObject.FindGameObjectWithTag("XpManager").transform);
             // Destroy takes effect at the end of the frame, so the BeHit coroutine below still
-            // starts.
+            // starts, and a later hit in the same frame still lands.
             Destroy(gameObject);
         }
         StartCoroutine(BeHit());

@@ -12,6 +12,7 @@ public class camera : MonoBehaviour
     public float speed;
     private Vector3 originalPosition;
     private float shakeTimer;
+    private Vector3 shakeOffset;
 
     void FixedUpdate()
     {
@@ -27,10 +28,12 @@ public class camera : MonoBehaviour
         }
         if (shakeTimer > 0)
         {
-            // The shake offsets add up each step and are not undone here; the follow step pulls
-            // the camera back.
-            transform.position += Random.insideUnitSphere * 0.1f;
+            // Each step takes back the last offset before it adds a new one, and the last step adds
+            // none, so the shake leaves the camera where the follow step put it.
+            transform.position -= shakeOffset;
             shakeTimer -= Time.deltaTime;
+            shakeOffset = shakeTimer > 0 ? Random.insideUnitSphere * 0.1f : Vector3.zero;
+            transform.position += shakeOffset;
         }
     }
     public void shake()

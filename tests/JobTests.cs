@@ -380,6 +380,9 @@ public class JobTests : SceneTest
     [Fact]
     public void Job20_DeathFragmentsAreCutFromTheSprite()
     {
+        Texture2D source = new Texture2D(2, 2);
+        source.SetPixels(0, 0, 2, 2, new[] { new Color(0, 0, 0, 1), new Color(1, 0, 0, 1), new Color(0, 1, 0, 1), new Color(0, 0, 1, 1) });
+        scene.DieAni.GetComponent<DieAniTest>().fragmentPrefab.GetComponent<SpriteRenderer>().sprite = Sprite.Create(source, new Rect(0, 0, 2, 2), new Vector2(0.5f, 0.5f));
         Engine.Frame();
         GameObject parent = Engine.Scene.Single(o => o.name == "FragmentsP");
         Assert.Equal(6, parent.transform.childCount);
@@ -387,8 +390,10 @@ public class JobTests : SceneTest
         {
             Sprite sprite = fragment.GetComponent<SpriteRenderer>().sprite;
             Assert.Equal(sprite.texture.width, sprite.rect.width);
-            Assert.InRange(sprite.texture.width, 0, 31);
-            Assert.Equal(new[] { new Vector2(-0.08f, -0.08f), new Vector2(0.08f, -0.08f), new Vector2(0.08f, 0.08f), new Vector2(-0.08f, 0.08f) },
+            Assert.InRange(sprite.texture.width, 1, 2);
+            Assert.InRange(sprite.texture.height, 1, 2);
+            Assert.Equal(source.GetPixels(0, 0, sprite.texture.width, sprite.texture.height), sprite.texture.GetPixels(0, 0, sprite.texture.width, sprite.texture.height));
+            Assert.Equal(new[] { new Vector2(-0.005f, -0.005f), new Vector2(0.005f, -0.005f), new Vector2(0.005f, 0.005f), new Vector2(-0.005f, 0.005f) },
                 fragment.GetComponent<PolygonCollider2D>().points);
             Assert.Equal(2f, fragment.GetComponent<Rigidbody2D>().gravityScale);
             Assert.Equal(LayerMask.NameToLayer("tatter"), fragment.layer);

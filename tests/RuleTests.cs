@@ -33,6 +33,8 @@ public class RuleTests : SceneTest
         ChooeseButton weaponCard = scene.Cards[0].GetComponent<ChooeseButton>();
         weaponCard.LvUp();
         Assert.Contains("no anything can level up", Log);
+        weaponCard.click();
+        Assert.Equal(4, Abilities.weapons.Count(w => w.use));
     }
 
     [Fact]
