@@ -28,12 +28,12 @@ public class EnemyCactus : Enemys
         if (other.tag == "playerCollider")
         {
             Debug.Log("be hit");
-            StartCoroutine(WaitOneSecond());
+            StartCoroutine(AttackCooldown());
             // The player's PlayerAbout sits on the parent of its trigger collider.
             other.transform.parent.GetComponent<PlayerAbout>().hpdata(-Attacks);
         }
     }
-    private IEnumerator WaitOneSecond()
+    private IEnumerator AttackCooldown()
     {
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(AtttackCd);

@@ -98,10 +98,10 @@ public class PlayerAbout : MonoBehaviour
     public void AtttackAni()
     {
         ani.SetBool("attack", true);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(StopAttackAni());
 
     }
-    IEnumerator WaitOneSecond()
+    IEnumerator StopAttackAni()
     {
         yield return new WaitForSeconds(2f);
         ani.SetBool("attack", false);

@@ -12,19 +12,19 @@ public class Radiation : Attacks
     void Start()
     {
         base.Start();
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(Pulse());
     }
     public void Destroy()
     {
         destroy();
     }
-    private IEnumerator WaitOneSecond()
+    private IEnumerator Pulse()
     {
         GetComponent<Collider2D>().enabled = false;
         // Enemies already inside take a hit again when the collider is turned back on.
         yield return new WaitForSeconds(Delay);
         GetComponent<Collider2D>().enabled = true;
         yield return new WaitForSeconds(Delay);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(Pulse());
     }
 }
