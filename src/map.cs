@@ -18,7 +18,6 @@ public class map : MonoBehaviour
     [SerializeField] GameObject[] mapA;
     [SerializeField] GameObject[] mapB;
     private GameObject[] maps;
-    int randomnum;
     int maptype = 1;
     int datax; int datay;
     private void LoadData()
@@ -26,10 +25,10 @@ public class map : MonoBehaviour
         string filePath = Application.dataPath + "/scenesskip.txt";
         if (File.Exists(filePath))
         {
-            string jsonData = File.ReadAllText(filePath);
+            string text = File.ReadAllText(filePath);
             // The file holds the map type as plain text; anything not parsable as an integer
             // throws here.
-            maptype = int.Parse(jsonData);
+            maptype = int.Parse(text);
         }
     }
     void Start()
@@ -49,8 +48,7 @@ public class map : MonoBehaviour
         {
             for (int y = 0;y < VerticalLong; y++)
             {
-                randomnum = UnityEngine.Random.Range(0, maps.Length);
-                randommap[x, y] = randomnum;
+                randommap[x, y] = UnityEngine.Random.Range(0, maps.Length);
             }
         }
         // Instantiates the 3x3 block around the spawn cell.
@@ -85,7 +83,6 @@ public class map : MonoBehaviour
     {
         Spawnx = Spawnx + 1;
         datax = Spawnx + 1;
-        datay = Spawny;
         datay = Spawny - 1;
         while (datay < Spawny + 2)
         {
@@ -97,7 +94,6 @@ public class map : MonoBehaviour
     {
         Spawnx = Spawnx - 1;
         datax = Spawnx - 1;
-        datay = Spawny;
         datay = Spawny - 1;
         while (datay < Spawny + 2)
         {
@@ -111,7 +107,6 @@ public class map : MonoBehaviour
     public void UMap()
     {
         Spawny = Spawny + 1;
-        datax = Spawnx;
         datay = Spawny + 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)
@@ -123,7 +118,6 @@ public class map : MonoBehaviour
     public void DMap()
     {
         Spawny = Spawny - 1;
-        datax = Spawnx;
         datay = Spawny - 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)
