@@ -31,7 +31,6 @@ public class AbilityManager : MonoBehaviour
 
     void AttackUpdate()
     {
-        int i = 0;
         foreach (Weapon w in weapons)
         {
             // An OnTime of 0 marks a slot that has never been scheduled, so empty slots never
@@ -52,7 +51,6 @@ public class AbilityManager : MonoBehaviour
                     w.OnTime = 99999f;
                 }
             }
-            i++;
         }
     }
     /// <summary>
