@@ -108,8 +108,8 @@ public class PlayerAbout : MonoBehaviour
     }
     void Update()
     {
-        hpbar.fillAmount = (float)HP / (float)maxHP;
-        xpbar.fillAmount = (float)XP / (float)maxXP;
+        hpbar.fillAmount = (float)HP / maxHP;
+        xpbar.fillAmount = (float)XP / maxXP;
         hptext.text = HP.ToString() + "/" + maxHP.ToString();
         xptext.text = XP.ToString() + "/" + maxXP.ToString();
         lvtext.text = LV.ToString();
