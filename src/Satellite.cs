@@ -17,11 +17,11 @@ public class Satellite : Attacks
     {
         angle += speed * Time.deltaTime;
 
-        float x_ = radius * Mathf.Cos(angle);
-        float y_ = radius * Mathf.Sin(angle);
+        float x = radius * Mathf.Cos(angle);
+        float y = radius * Mathf.Sin(angle);
 
         // Looks the player up every frame by tag, so a player without that tag breaks the orbit.
         player = GameObject.FindWithTag("Player").transform.position;
-        transform.position = new Vector3(player.x + x_, player.y + y_, 0);
+        transform.position = new Vector3(player.x + x, player.y + y, 0);
     }
 }
