@@ -41,7 +41,7 @@ public class EnemySpawn : MonoBehaviour
             GameObject e = Instantiate(enemys[1], transform);
             e.transform.position = spawnpos;
             // Resets the rotation, since the spawner's own rotation would otherwise carry over.
-            e.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
+            e.transform.rotation = Quaternion.identity;
             e.transform.parent = EnemyManager.transform;
         }
     }
