@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Spawns waves of spawnhow enemies on a timer, first at 3 s and then every 10 s.
+/// Spawns waves of spawncount enemies on a timer, first at 3 s and then every 10 s.
 /// </summary>
 public class EnemySpawn : MonoBehaviour
 {
@@ -11,8 +11,8 @@ public class EnemySpawn : MonoBehaviour
     public GameObject EnemyManager;
     Vector2 spawnpos;
     private float spawntime=10f;
-    int spawnhow=5;
-    float datatime = 3f;
+    int spawncount=5;
+    float nextspawntime = 3f;
     float time;
     public bool EneSpawn;
     void Update()
@@ -21,17 +21,17 @@ public class EnemySpawn : MonoBehaviour
         {
             // Uses the player's run timer, which does not count time spent before it starts.
             time = player.GetComponent<PlayerAbout>().time;
-            if (time > datatime)
+            if (time > nextspawntime)
             {
                 spawn();
-                datatime += spawntime;
+                nextspawntime += spawntime;
             }
         }
     }
 
     private void spawn()
     {
-        for (int i = 0; i < spawnhow; i++)
+        for (int i = 0; i < spawncount; i++)
         {
             // Turning this object moves the pos child around it, so each enemy appears at a random
             // angle on a circle.
