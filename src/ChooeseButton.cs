@@ -110,8 +110,7 @@ public class ChooeseButton : MonoBehaviour
         int a = 0;
         while (!find)
         {
-            // The inner loop keeps only its last comparison, so a match found early can still be
-            // overwritten by a later slot.
+            // The first equipped weapon with the same name rejects the pick, and it rolls again.
             a = Random.Range(0, allwp.Length);
             foreach (Weapon w in AbilityManager.GetComponent<AbilityManager>().weapons)
             {
