@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// One test for each job of ../shared/JOBS.md, numbered as there.
+/// One test for each job the game offers.
 /// </summary>
 public class JobTests : SceneTest
 {
@@ -21,7 +21,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job01_WeaponsFireOnTheirOwn()
+    public void WeaponsFireOnTheirOwn()
     {
         Engine.Frame();
         Weapon normal = Abilities.weapons[0];
@@ -44,7 +44,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job02_AttacksHitOnlyAnEnemysPolygonCollider()
+    public void AttacksHitOnlyAnEnemysPolygonCollider()
     {
         Unarmed();
         Enemys enemy = scene.FirstEnemy.GetComponent<Enemys>();
@@ -60,7 +60,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job03_EnemyTakesDamageFlashesAndDies()
+    public void EnemyTakesDamageFlashesAndDies()
     {
         Unarmed();
         Enemys enemy = scene.FirstEnemy.GetComponent<Enemys>();
@@ -81,7 +81,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job04_DamageNumberGoesAwayAfterHalfASecond()
+    public void DamageNumberGoesAwayAfterHalfASecond()
     {
         Unarmed();
         scene.FirstEnemy.GetComponent<Enemys>().TakeDamage(1);
@@ -93,7 +93,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job05_EnemiesChaseThePlayer()
+    public void EnemiesChaseThePlayer()
     {
         Unarmed();
         Vector3 before = scene.FirstEnemy.transform.position;
@@ -103,7 +103,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job06_CactusHitsThePlayerThenWaits()
+    public void CactusHitsThePlayerThenWaits()
     {
         Unarmed();
         GameObject cactus = Spawn(scene.CactusPrefab, 0f, 0f);
@@ -119,7 +119,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job07_EnemyWavesComeAtThreeSecondsThenEveryTen()
+    public void EnemyWavesComeAtThreeSecondsThenEveryTen()
     {
         Unarmed();
         RunUntil(() => About.time > 2.9f, 5f);
@@ -136,7 +136,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job08_RadiationPulses()
+    public void RadiationPulses()
     {
         Unarmed();
         Enemys enemy = scene.FirstEnemy.GetComponent<Enemys>();
@@ -161,7 +161,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job09_SatelliteOrbitsThePlayer()
+    public void SatelliteOrbitsThePlayer()
     {
         Unarmed();
         Abilities.AddWeapon(4);
@@ -179,7 +179,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job10_PlayerHealthFlashShakeAndHealing()
+    public void PlayerHealthFlashShakeAndHealing()
     {
         Unarmed();
         About.hpdata(-30);
@@ -197,7 +197,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job11_HudTimerAndAttackAnimation()
+    public void HudTimerAndAttackAnimation()
     {
         Unarmed();
         About.HP = 50;
@@ -221,7 +221,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job12_XpLevelsUpAndPausesOnThePanel()
+    public void XpLevelsUpAndPausesOnThePanel()
     {
         Unarmed();
         About.xpdataBuff = 1.5f;
@@ -241,7 +241,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job13_CardsOfferAWeaponAndASkillAndClickTakesThem()
+    public void CardsOfferAWeaponAndASkillAndClickTakesThem()
     {
         Unarmed();
         About.xpdata(20);
@@ -264,7 +264,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job14_SkillsDescribeAndApplyTheirEffects()
+    public void SkillsDescribeAndApplyTheirEffects()
     {
         Unarmed();
         string[] infos =
@@ -289,13 +289,13 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job15_WeaponDescription()
+    public void WeaponDescription()
     {
         Assert.Equal("簡介:Normal attack\n\n傷害:10\n冷卻時間:1", Abilities.Allweapon[0].info());
     }
 
     [Fact]
-    public void Job16_EndlessMapSpawnsAroundTheCentreAndRemembersTiles()
+    public void EndlessMapSpawnsAroundTheCentreAndRemembersTiles()
     {
         Unarmed();
         Assert.Contains("目前地圖:1", Log);
@@ -323,7 +323,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job17_TheMapFollowsThePlayerThroughItsEdgeTriggers()
+    public void TheMapFollowsThePlayerThroughItsEdgeTriggers()
     {
         Unarmed();
         float[,] walks = { { 1, 0, 501, 500, 32, 0 }, { -1, 0, 500, 500, 0, 0 }, { 0, 1, 500, 501, 0, 32 }, { 0, -1, 500, 500, 0, 0 } };
@@ -349,7 +349,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job18_TilesLeavingTheDestroyerAreRemoved()
+    public void TilesLeavingTheDestroyerAreRemoved()
     {
         Unarmed();
         scene.Player.transform.position = new Vector3(300f, 0f, 0f);
@@ -360,7 +360,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job19_CameraFollowsWithSlackAndShakes()
+    public void CameraFollowsWithSlackAndShakes()
     {
         Unarmed();
         scene.Player.transform.position = new Vector3(10f, 0f, 0f);
@@ -378,7 +378,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job20_DeathFragmentsAreCutFromTheSprite()
+    public void DeathFragmentsAreCutFromTheSprite()
     {
         Texture2D source = new Texture2D(2, 2);
         source.SetPixels(0, 0, 2, 2, new[] { new Color(0, 0, 0, 1), new Color(1, 0, 0, 1), new Color(0, 1, 0, 1), new Color(0, 0, 1, 1) });
@@ -401,7 +401,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job21_MainMenuStartsAndQuits()
+    public void MainMenuStartsAndQuits()
     {
         menu buttons = scene.Menu.GetComponent<menu>();
         buttons.start();
@@ -411,7 +411,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job22_PlayerMovesByTheAxesAtSpeedTimesBuff()
+    public void PlayerMovesByTheAxesAtSpeedTimesBuff()
     {
         Unarmed();
         Engine.SetAxis("Horizontal", 1f);
@@ -424,7 +424,7 @@ public class JobTests : SceneTest
     }
 
     [Fact]
-    public void Job23_XpDropIsPickedUpByThePlayer()
+    public void XpDropIsPickedUpByThePlayer()
     {
         Unarmed();
         About.XP = 15;
